@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class MarbleGameEnd : MonoBehaviour
+{
+    public static int TimeLeft;
+}
