@@ -10,7 +10,7 @@ public class PickUpTime : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider col)
     {
-        var marble = col.GetComponent(typeof(MarbleControl)) as MarbleControl;
+        var marble = col.GetComponent<MarbleControl>();
         // Destroy waits until frame end, so used stops a second trigger this frame adding time
         // twice.
         if (used || marble == null) return;

@@ -10,7 +10,7 @@ public class PickUpTimeEnd : MonoBehaviour
 
     public virtual void OnTriggerEnter(Collider col)
     {
-        var marble = col.GetComponent(typeof(MarbleControl)) as MarbleControl;
+        var marble = col.GetComponent<MarbleControl>();
         // Destruction is deferred, so used blocks a second trigger in the same frame from adding
         // time.
         if (used || marble == null) return;

@@ -37,7 +37,7 @@ public class Component : Object
 {
     public GameObject gameObject;
     public Transform transform => gameObject.transform;
-    public Component GetComponent(Type type) => gameObject.components.Find(type.IsInstanceOfType);
+    public T GetComponent<T>() => gameObject.components.OfType<T>().FirstOrDefault();
 }
 
 public class Collider : Component;
